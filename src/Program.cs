@@ -51,13 +51,13 @@ class Program
         // using the current culture's separator.
         Console.WriteLine($"№ {id:D3} | Вид: {type} | Рост: {height:F1} м | Вес: {weight:F1} кг");
         Console.WriteLine("----------------------------------------------------------------------");
-        Console.WriteLine($"[Атака 1] " + attack1Name);
-        Console.WriteLine($"Эффект: " + attack1Effect);
+        Console.WriteLine("[Атака 1] " + attack1Name);
+        Console.WriteLine("Эффект: " + attack1Effect);
         Console.WriteLine();
         // The padding is a fixed run of spaces, so the damage column shifts with the attack name's
         // length.
         Console.WriteLine($"[Атака 2] {attack2Name}                                    Урон: {damage}+");
-        Console.WriteLine($"Эффект: " + attack2Effect);
+        Console.WriteLine("Эффект: " + attack2Effect);
         Console.WriteLine("----------------------------------------------------------------------");
         Console.WriteLine("Слабость: " + weakness);
         Console.WriteLine("Устойчивость: " + resistance);
